@@ -1,4 +1,4 @@
-<%@ Page Language="C#" Inherits="ExampleRadGrid.Defaul" %>
+<%@ Page Language="C#" Inherits="ExampleRadGrid._Default" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 <html>
 <body>

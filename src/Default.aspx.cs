@@ -7,9 +7,9 @@ namespace ExampleRadGrid
     using System.Web.UI.WebControls;
 
     /// <summary>
-    /// Defaul class
+    /// _Default class
     /// </summary>
-    public class Defaul : Page
+    public class _Default : Page
     {
         protected HtmlForm form1;
         protected LinqDataSource LinqDataSource1;
