@@ -47,8 +47,8 @@ namespace ExampleRadGrid
         /// <param name="e">The <see cref="System.Web.UI.WebControls.LinqDataSourceSelectEventArgs"/> instance containing the event data.</param>
         protected void LinqDataSource2_Selecting(object sender, LinqDataSourceSelectEventArgs e)
         {
-            int ID = Int32.Parse(e.WhereParameters["StateID"].ToString());
-            e.Result = Context.Cities.Where(c => c.StateID == ID).Select(c => new { CityName = c.CityName }).ToList();
+            int stateID = Int32.Parse(e.WhereParameters["StateID"].ToString());
+            e.Result = Context.Cities.Where(c => c.StateID == stateID).Select(c => new { CityName = c.CityName }).ToList();
         }
     }
 }
