@@ -17,7 +17,7 @@ namespace ExampleRadGrid
         protected ScriptManager ScriptManager1;
         protected Telerik.Web.UI.RadGrid RadGrid1;
 
-        private DetailTableEntities Context = new DetailTableEntities();
+        private DetailTableEntities Entities = new DetailTableEntities();
 
         /// <summary>
         /// Handles the Load event of the page.
@@ -36,7 +36,7 @@ namespace ExampleRadGrid
         /// <param name="e">The <see cref="System.Web.UI.WebControls.LinqDataSourceSelectEventArgs"/> instance containing the event data.</param>
         protected void LinqDataSource1_Selecting(object sender, LinqDataSourceSelectEventArgs e)
         {
-            e.Result = Context.States.Select(s => new { StateID = s.StateID, StateName = s.StateName }).ToList();
+            e.Result = Entities.States.Select(s => new { StateID = s.StateID, StateName = s.StateName }).ToList();
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace ExampleRadGrid
         protected void LinqDataSource2_Selecting(object sender, LinqDataSourceSelectEventArgs e)
         {
             int stateID = Int32.Parse(e.WhereParameters["StateID"].ToString());
-            e.Result = Context.Cities.Where(c => c.StateID == stateID).Select(c => new { CityName = c.CityName }).ToList();
+            e.Result = Entities.Cities.Where(c => c.StateID == stateID).Select(c => new { CityName = c.CityName }).ToList();
         }
     }
 }
